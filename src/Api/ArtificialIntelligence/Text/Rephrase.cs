@@ -1,0 +1,6 @@
+namespace Bravatec.Core.Models.Api.ArtificialIntelligence.Text
+{
+    public class Rephrase : Base
+    {
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace Bravatec.Core.Extentions
+{
+    /// <summary>
+    /// Converter to force the serilization to use autotype collecting the type found inside the "type" tag instead
+    /// of trying to create the type specified by the model, every call to deserialize will use this.
+    /// </summary>
+    public class AutoTypeConverter : JsonConverter
+    {
+        public override bool CanConvert(Type objectType)
+        {
+            return true;
+        }
+
+        public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
+        {
+            serializer.TypeNameHandling = TypeNameHandling.Auto;
+            return serializer.Deserialize(reader);
+        }
+
+        public override void WriteJson(JsonWriter writer, Object value, JsonSerializer serializer)
+        {
+            serializer.Serialize(writer, value);
+        }
+    }
+}
