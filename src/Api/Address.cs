@@ -1,7 +1,4 @@
-using Bravatec.Core.Constants;
 using Bravatec.Core.Enums.Api;
-using Bravatec.Core.Helpers;
-using Bravatec.Core.Models.View;
 using Bravatec.Core.Interfaces.Api;
 using Newtonsoft.Json;
 using Bravatec.Core.Attributes;

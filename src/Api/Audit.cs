@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Bravatec.Core.Interfaces.Api;
-using Bravatec.Core.Models.View;
 using Newtonsoft.Json;
 
 namespace Bravatec.Core.Models.Api

@@ -1,6 +1,5 @@
 using Bravatec.Core.Attributes;
 using Bravatec.Core.Interfaces.Api;
-using Bravatec.Core.Models.View;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using Bravatec.Core.Attributes;
 using Bravatec.Core.Enums.Api;
-using Bravatec.Core.Models.View;
 using Newtonsoft.Json;
 
 namespace Bravatec.Core.Models.Api

@@ -1,7 +1,6 @@
 using Bravatec.Core.Enums.Sql;
 using Bravatec.Core.Attributes;
 using Bravatec.Core.Interfaces.Api;
-using Bravatec.Core.Models.View;
 using Newtonsoft.Json;
 
 namespace Bravatec.Core.Models.Api

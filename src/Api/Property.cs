@@ -1,5 +1,4 @@
 using Bravatec.Core.Enums.Api;
-using Bravatec.Core.Models.View;
 using Newtonsoft.Json;
 
 namespace Bravatec.Core.Models.Api

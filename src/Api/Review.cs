@@ -1,6 +1,5 @@
 using System;
 using Bravatec.Core.Attributes;
-using Bravatec.Core.Models.View;
 using Newtonsoft.Json;
 
 namespace Bravatec.Core.Models.Api

@@ -1,4 +1,3 @@
-using Bravatec.Core.Classes.Cosmosdb;
 using Bravatec.Core.Interfaces;
 using Bravatec.Core.Interfaces.Api.Bravatec;
 using Bravatec.Core.Enums.CosmosDB;
@@ -6,7 +5,6 @@ using Bravatec.Core.Exceptions;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
-using System.Runtime.Remoting.Contexts;
 
 namespace Bravatec.Core.Models.Content
 {

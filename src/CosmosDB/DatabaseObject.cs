@@ -1,9 +1,7 @@
-using Bravatec.Core.Classes.Cosmosdb;
 using Bravatec.Core.Enums.Sql;
 using Bravatec.Core.Interfaces;
 using Newtonsoft.Json;
 using System;
-using System.Runtime.Remoting.Contexts;
 
 namespace Bravatec.Core.Models.CosmosDB
 {

@@ -1,8 +1,6 @@
-using Bravatec.Core.Classes.Cosmosdb;
 using Bravatec.Core.Interfaces;
 using Newtonsoft.Json;
 using System;
-using System.Runtime.Remoting.Contexts;
 
 namespace Bravatec.Core.Models.CosmosDB
 {

@@ -1,9 +1,7 @@
-using Bravatec.Core.Classes.Cosmosdb;
 using Bravatec.Core.Interfaces;
 using Newtonsoft.Json;
 using System.ComponentModel;
 using System.Linq;
-using System.Runtime.Remoting.Contexts;
 
 namespace Bravatec.Core.Models.CosmosDB
 {

@@ -1,9 +1,7 @@
-using Bravatec.Core.Classes.Cosmosdb;
 using Bravatec.Core.Interfaces;
 using Bravatec.Core.Models;
 using Newtonsoft.Json;
 using System.ComponentModel;
-using System.Runtime.Remoting.Contexts;
 
 namespace Bravatec.Core.Models.Hpcc
 {

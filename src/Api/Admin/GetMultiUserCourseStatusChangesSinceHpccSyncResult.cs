@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Bravatec.Utils;
 
 namespace Bravatec.Core.Models.Api.Admin
 {

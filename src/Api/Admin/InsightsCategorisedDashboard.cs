@@ -1,4 +1,3 @@
-using Bravatec.Utils;
 using System.ComponentModel;
 using Newtonsoft.Json;
 

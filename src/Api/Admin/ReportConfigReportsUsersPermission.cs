@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Bravatec.Utils;
 using Newtonsoft.Json.Linq;
 
 namespace Bravatec.Core.Models.Api.Admin

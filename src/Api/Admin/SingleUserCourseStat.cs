@@ -1,5 +1,4 @@
 using System;
-using Bravatec.Utils;
 using Newtonsoft.Json;
 
 namespace Bravatec.Core.Models.Api.Admin

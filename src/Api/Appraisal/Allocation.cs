@@ -5,8 +5,6 @@ namespace Bravatec.Core.Models.Api.Appraisal
     using Newtonsoft.Json.Linq;
     using Bravatec.Core;
     using Bravatec.Core.Models.Api;
-    using Bravatec.Core.Models.Api.Attributes;
-    using Bravatec.Core.Models.Api.Helpers;
     using Bravatec.Core.Models.Api.User;
     using Bravatec.Core.Interfaces.Api;
 

@@ -1,4 +1,3 @@
-using Bravatec.Core.Classes.Cosmosdb;
 using Bravatec.Core.Enums.Sql;
 using Bravatec.Core.Interfaces;
 using Bravatec.Core.Models.CosmosDB;
@@ -10,7 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using System.Runtime.Remoting.Contexts;
 
 namespace Bravatec.Core.Models.CosmosDB.Conversation
 {

@@ -1,10 +1,8 @@
-using Bravatec.Core.Classes.Cosmosdb;
 using Bravatec.Core.Interfaces;
 using Bravatec.Core.Models.CosmosDB;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Runtime.Remoting.Contexts;
 
 namespace Bravatec.Core.Models.CosmosDB.Conversation
 {

@@ -1,11 +1,9 @@
-using Bravatec.Core.Classes.Cosmosdb;
 using Bravatec.Core.Enums.Sql;
 using Bravatec.Core.Interfaces;
 using Bravatec.Core.Models.CosmosDB;
 using Bravatec.Core.Models.Hpcc;
 using Newtonsoft.Json;
 using System;
-using System.Runtime.Remoting.Contexts;
 
 namespace Bravatec.Core.Models.CosmosDB.Conversation
 {

@@ -1,7 +1,5 @@
-using Bravatec.Core.Classes.Cosmosdb;
 using Bravatec.Core.Interfaces;
 using Newtonsoft.Json;
-using System.Runtime.Remoting.Contexts;
 
 namespace Bravatec.Core.Models.CosmosDB.Conversation
 {

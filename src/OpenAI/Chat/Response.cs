@@ -6,7 +6,6 @@ using Bravatec.Core.Models.Content;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Bravatec.Core.Interfaces.Api.Bravatec;
-using Bravatec.Core.Enums.HPCC;
 
 namespace Bravatec.Core.Models.OpenAI.Chat
 {

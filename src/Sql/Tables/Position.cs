@@ -1,4 +1,3 @@
-using Bravatec.Core.Models.Core;
 using Newtonsoft.Json;
 
 namespace Bravatec.Core.Models.Sql.Tables

@@ -1,5 +1,4 @@
 using System;
-using Bravatec.Core.Models.Core;
 using Newtonsoft.Json;
 
 namespace Bravatec.Core.Models.Sql.Tables

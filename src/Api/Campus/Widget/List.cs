@@ -1,10 +1,10 @@
 using Action = Bravatec.Core.Models.Api.Campus.List.Action;
-using Content = Bravatec.Core.Models.Api.Campus.List.Content;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
 namespace Bravatec.Core.Models.Api.Campus.Widget
 {
+    using Content = Bravatec.Core.Models.Api.Campus.List.Content;
     /// <summary>
     /// The class name List hides System.Collections.Generic.List only if it is used as a bare name
     /// inside this namespace.

@@ -6,6 +6,7 @@ using Bravatec.Core.Models.Api.Campus.List;
 
 namespace Bravatec.Core.Models.Api.Campus.Widget
 {
+    using Content = Bravatec.Core.Models.Api.Campus.List.Content;
     public class Report : BaseDataDriven
     {
         /// <summary>

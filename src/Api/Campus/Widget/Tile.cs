@@ -1,12 +1,12 @@
-using Media = Bravatec.Core.Models.Api.Campus.List.Media;
 using Bravatec.Core.Models.Api.Campus.List;
 using Action = Bravatec.Core.Models.Api.Campus.List.Action;
-using Content = Bravatec.Core.Models.Api.Campus.List.Content;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
 namespace Bravatec.Core.Models.Api.Campus.Widget
 {
+    using Media = Bravatec.Core.Models.Api.Campus.List.Media;
+    using Content = Bravatec.Core.Models.Api.Campus.List.Content;
     /// <summary>
     /// Data-driven widget that adds its own content, media and action lists.
     /// </summary>

@@ -1,10 +1,10 @@
 using Action = Bravatec.Core.Models.Api.Campus.List.Action;
-using Content = Bravatec.Core.Models.Api.Campus.List.Content;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 
 namespace Bravatec.Core.Models.Api.Campus.Widget
 {
+    using Content = Bravatec.Core.Models.Api.Campus.List.Content;
     /// <summary>
     /// Data-driven widget that adds a content list.
     /// </summary>

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
-using System.Runtime.Remoting.Messaging;
 
 namespace Bravatec.Core.Models.Api.Report.Journey
 {

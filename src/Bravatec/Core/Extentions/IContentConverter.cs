@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Bravatec.Core.Enums.CosmosDB;
 using Bravatec.Core.Interfaces.Api;
 using Bravatec.Core.Interfaces.Api.Bravatec;
@@ -25,6 +26,17 @@ namespace Bravatec.Core.Extentions
                 return null;
             Type type = ContentHelper.GetTypeFromContentType(obj["contentType"].ToObject<ContentType>());
             return (IContent)obj.ToObject(type);
+        }
+
+        /// <summary>
+        /// Reads an object as the content class its "contentType" names, and an array as a list of those.
+        /// </summary>
+        public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
+        {
+            var token = JToken.Load(reader);
+            if (token.Type == JTokenType.Array)
+                return token.Children<JObject>().Select(GetContentType).ToList();
+            return GetContentType(token as JObject);
         }
 
         public override void WriteJson(JsonWriter writer, Object value, JsonSerializer serializer)

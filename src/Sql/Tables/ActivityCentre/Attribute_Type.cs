@@ -2,7 +2,6 @@ using System;
 using Newtonsoft.Json;
 using Bravatec.Core.Models.Api;
 using Bravatec.Core.Interfaces.Api;
-using Bravatec.Core.StoreProcedure;
 using Newtonsoft.Json.Converters;
 
 namespace Bravatec.Core.Models.Sql.Tables.ActivityCentre

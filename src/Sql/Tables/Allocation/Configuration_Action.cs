@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Newtonsoft.Json.Schema;
-using Bravatec.Core.StoreProcedure;
 using Bravatec.Core.Interfaces.Api;
 
 namespace Bravatec.Core.Models.Sql.Tables.Allocation

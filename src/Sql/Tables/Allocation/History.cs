@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Newtonsoft.Json.Schema;
 using Bravatec.Core.Interfaces.Api;
-using Bravatec.Core.StoreProcedure;
 
 namespace Bravatec.Core.Models.Sql.Tables.Allocation
 {

@@ -1,5 +1,4 @@
 using Bravatec.Core.Models;
-using Bravatec.Core.Models.Sql.Enums;
 using Newtonsoft.Json;
 using System;
 

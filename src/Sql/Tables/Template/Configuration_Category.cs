@@ -1,4 +1,3 @@
-using Bravatec.Core.Models.Sql.Views;
 using Newtonsoft.Json;
 using System;
 

@@ -1,0 +1,6 @@
+namespace Bravatec.Core.Models.Api.Campus.Benefit
+{
+    public enum DiscountType
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Bravatec.Core.Models.Api.Campus.List
+{
+    public enum Format
+    {
+        HTML,
+        CSS
+    }
+}

@@ -1,0 +1,9 @@
+namespace Bravatec.Core.Models.Api.RestauranTrak
+{
+    /// <summary>
+    /// The common base of the RestauranTrak models.
+    /// </summary>
+    public class Base : NotifyChangedProperty
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Bravatec.Core.Models.Api.RestauranTrak
+{
+    /// <summary>
+    /// A segment of an outlet or location.
+    /// </summary>
+    public class Segment : NotifyChangedProperty
+    {
+    }
+}

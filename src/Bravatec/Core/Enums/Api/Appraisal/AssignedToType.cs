@@ -1,0 +1,6 @@
+namespace Bravatec.Core.Enums.Api.Appraisal
+{
+    public enum AssignedToType
+    {
+    }
+}

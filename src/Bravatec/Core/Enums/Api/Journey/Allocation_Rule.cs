@@ -1,0 +1,6 @@
+namespace Bravatec.Core.Enums.Api.Journey
+{
+    public enum Allocation_Rule
+    {
+    }
+}

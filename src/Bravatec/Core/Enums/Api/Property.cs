@@ -1,0 +1,6 @@
+namespace Bravatec.Core.Enums.Api
+{
+    public enum Property
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Bravatec.Core.Enums.Api.UserGroup
+{
+    public enum RuleType
+    {
+        A
+    }
+}

@@ -1,0 +1,6 @@
+namespace Bravatec.Core.Enums.Campus
+{
+    public enum ContentType
+    {
+    }
+}

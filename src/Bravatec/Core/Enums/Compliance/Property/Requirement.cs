@@ -1,0 +1,6 @@
+namespace Bravatec.Core.Enums.Compliance.Property
+{
+    public enum Requirement
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace Bravatec.Core.Enums.CosmosDB
+{
+    public enum ContentType
+    {
+        None,
+        Text,
+        Uri,
+        Image,
+        Video
+    }
+}

@@ -1,0 +1,6 @@
+namespace Bravatec.Core.Enums.CosmosDB
+{
+    public enum LinkType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Bravatec.Core.Enums.Sql
+{
+    public enum LookupType
+    {
+    }
+}

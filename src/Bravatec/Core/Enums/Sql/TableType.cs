@@ -1,0 +1,7 @@
+namespace Bravatec.Core.Enums.Sql
+{
+    public enum TableType
+    {
+        User
+    }
+}

@@ -1,0 +1,6 @@
+namespace Bravatec.Core.Enums.TableStorage.Journeys
+{
+    public enum Status
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Bravatec.Core.Interfaces.Api.ArtificialIntelligence
+{
+    public interface ITextRequest
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Bravatec.Core.Interfaces.Api.Bravatec
+{
+    public interface IContent
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Bravatec.Core.Interfaces.Api.Campus
+{
+    public interface IWidgetObject
+    {
+    }
+}

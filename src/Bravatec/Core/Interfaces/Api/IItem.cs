@@ -1,0 +1,6 @@
+namespace Bravatec.Core.Interfaces.Api
+{
+    public interface IItem
+    {
+    }
+}

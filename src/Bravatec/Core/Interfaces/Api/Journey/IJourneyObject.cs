@@ -1,0 +1,6 @@
+namespace Bravatec.Core.Interfaces.Api.Journey
+{
+    public interface IJourneyObject
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Bravatec.Core.Interfaces.TableStorage
+{
+    public interface IQueueObject
+    {
+    }
+}
