@@ -194,7 +194,7 @@ namespace Bravatec.Core
             {
                 returnValue = JsonConvert.DeserializeObject<T>(response, serializerSettings);
             }
-            else if (JsonConvert.DeserializeObject<JToken>(response).Type == JTokenType.Array)
+            else if (JsonConvert.DeserializeObject<JToken>(response).Type != JTokenType.Array)
             {
                 if (typeof(System.Collections.IList).GetTypeInfo().IsAssignableFrom(typeof(T).GetTypeInfo()))
                 {
@@ -268,7 +268,7 @@ namespace Bravatec.Core
             {
                 returnValue = JsonConvert.DeserializeObject<T>(responseContent, serializerSettings);
             }
-            else if (JsonConvert.DeserializeObject<JToken>(responseContent).Type == JTokenType.Array)
+            else if (JsonConvert.DeserializeObject<JToken>(responseContent).Type != JTokenType.Array)
             {
                 if (typeof(System.Collections.IList).GetTypeInfo().IsAssignableFrom(typeof(T).GetTypeInfo()))
                 {
