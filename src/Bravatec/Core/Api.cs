@@ -128,7 +128,7 @@ namespace Bravatec.Core
             {
                 string result = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                 if (response.IsSuccessStatusCode)
-                    returnValue.Result = DeserializeResponse<T>(result);
+                    returnValue.Result = DeserializeResponse<T>(result, serializerSettings);
                 else
                     returnValue.Content = result;
             }

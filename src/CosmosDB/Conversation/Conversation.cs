@@ -48,7 +48,7 @@ namespace Bravatec.Core.Models.CosmosDB.Conversation
         /// <summary>
         /// Gets or sets the members of the conversation.
         /// </summary>
-        [JsonProperty("members")]
+        [JsonProperty("members", ObjectCreationHandling = ObjectCreationHandling.Replace)]
         public List<Member> Members
         {
             get {

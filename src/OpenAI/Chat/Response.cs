@@ -41,7 +41,7 @@ namespace Bravatec.Core.Models.OpenAI.Chat
         /// <summary>
         /// Gets or sets the object type of the response.
         /// </summary>
-        [JsonProperty("_object", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("object", NullValueHandling = NullValueHandling.Ignore)]
         public string Object
         {
             get { return _object; }
