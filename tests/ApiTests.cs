@@ -21,6 +21,7 @@ namespace Bravatec.Core.Tests
                 case "/obj": return (200, "{\"page\":2,\"pageSize\":10,\"total\":45}");
                 case "/arr": return (200, "[{\"page\":1},{\"page\":2}]");
                 case "/bool": return (200, "true");
+                case "/date": return (200, "{\"due\":\"2026-12-31T00:00:00Z\"}");
                 case "/token": return (401, "{\"code\":\"Expired\",\"type\":\"Bravatec.Core.Exceptions.Api.TokenException\"}");
                 case "/broken": return (500, "not json");
                 case "/upload": return (200, "{\"page\":" + request.ContentLength64 + "}");
@@ -82,6 +83,10 @@ namespace Bravatec.Core.Tests
             Assert.Null(failed.Result);
 
             Assert.Equal(HttpStatusCode.Unauthorized, await api.Request("token", CallType.POST));
+
+            var asText = new Newtonsoft.Json.JsonSerializerSettings { DateParseHandling = Newtonsoft.Json.DateParseHandling.None };
+            Assert.Equal(JTokenType.String, (await api.Request<JToken>("date", serializerSettings: asText)).Result["due"].Type);
+            Assert.Equal(JTokenType.Date, (await api.Request<JToken>("date")).Result["due"].Type);
         }
 
         [Fact]
