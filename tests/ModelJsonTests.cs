@@ -52,8 +52,11 @@ namespace Bravatec.Core.Tests
             var page = new PagedResult();
             page.PropertyChanged += record;
             page.CurrentPage = 2;
+            var restriction = new Models.Api.Admin.Report.Module_Restrictions();
+            restriction.PropertyChanged += record;
+            restriction.Module_Id = 3;
 
-            Assert.Equal(new[] { "Name", "Id", "CurrentPage", "PreviousPage", "NextPage" }, names);
+            Assert.Equal(new[] { "Name", "Id", "CurrentPage", "PreviousPage", "NextPage", "Module_Id" }, names);
         }
 
         [Fact]

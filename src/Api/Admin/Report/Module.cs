@@ -42,8 +42,7 @@ namespace Bravatec.Core.Models.Api.Admin.Report
         public long Category_Id
         {
             get { return _category_id; }
-            // The notification is raised as "CategoryId", not the property name Category_Id.
-            set { _category_id = value; OnPropertyChanged("CategoryId"); }
+            set { _category_id = value; OnPropertyChanged("Category_Id"); }
         }
         [JsonProperty("active")]
         public bool Active

@@ -32,32 +32,31 @@ namespace Bravatec.Core.Models.Api.Admin.Report
         public long Module_Id
         {
             get { return _module_id; }
-            // Listeners get "ModuleId" without the underscore, not the property name Module_Id.
-            set { _module_id = value; OnPropertyChanged("ModuleId"); }
+            set { _module_id = value; OnPropertyChanged("Module_Id"); }
         }
         [JsonProperty("object_id")]
         public long? Object_Id
         {
             get { return _object_id; }
-            set { _object_id = value; OnPropertyChanged("ObjectId"); }
+            set { _object_id = value; OnPropertyChanged("Object_Id"); }
         }
         [JsonProperty("object_type_name")]
         public string Object_Type_Name
         {
             get { return _object_type_name; }
-            set { _object_type_name = value; OnPropertyChanged("ObjectTypeName"); }
+            set { _object_type_name = value; OnPropertyChanged("Object_Type_Name"); }
         }
         [JsonProperty("object_type_id")]
         public long Object_Type_Id
         {
             get { return _object_type_id; }
-            set { _object_type_id = value; OnPropertyChanged("ObjectTypeId"); }
+            set { _object_type_id = value; OnPropertyChanged("Object_Type_Id"); }
         }
         [JsonProperty("inclusion_behavior")]
         public bool Inclusion_Behavior
         {
             get { return _inclusion_behavior; }
-            set { _inclusion_behavior = value; OnPropertyChanged("InclusionBehavior"); }
+            set { _inclusion_behavior = value; OnPropertyChanged("Inclusion_Behavior"); }
         }
     }
 }

@@ -45,8 +45,7 @@ namespace Bravatec.Core.Models.Api.Admin.Report
         public long Table_Id
         {
             get { return _table_id; }
-            // The notification is raised as "TableId", not the property name Table_Id.
-            set { _table_id = value; OnPropertyChanged("TableId"); }
+            set { _table_id = value; OnPropertyChanged("Table_Id"); }
         }
     }
 }
