@@ -12,17 +12,14 @@ namespace Bravatec.Core.Converters
     {
         public override bool CanConvert(Type objectType)
         {
-            return (Nullable.GetUnderlyingType(objectType) ?? objectType).IsEnum;
+            return objectType.IsEnum;
         }
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
         {
-            if (reader.TokenType == JsonToken.Null)
-                return null;
-            var enumType = Nullable.GetUnderlyingType(objectType) ?? objectType;
             var text = reader.Value?.ToString();
-            return Enum.GetValues(enumType).Cast<Enum>().FirstOrDefault(e => e.GetDescription() == text)
-                ?? throw new JsonSerializationException($"'{text}' is not a description of {enumType.Name}");
+            return Enum.GetValues(objectType).Cast<Enum>().FirstOrDefault(e => e.GetDescription() == text)
+                ?? throw new JsonSerializationException($"'{text}' is not a description of {objectType.Name}");
         }
 
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
