@@ -7,16 +7,16 @@ namespace Bravatec.Core.Tests
 {
     public class OpenAITests
     {
-        [Theory]
-        [InlineData(Role.System, "system")]
-        [InlineData(Role.User, "user")]
-        [InlineData(Role.Assistant, "assistant")]
-        public void MessageRoleTravelsAsChatText(Role role, string text)
+        [Fact]
+        public void MessageRoleTravelsAsChatText()
         {
-            var json = JsonConvert.SerializeObject(new Message { Role = role, Content = "Hi" });
+            foreach (var (role, text) in new[] { (Role.System, "system"), (Role.User, "user"), (Role.Assistant, "assistant") })
+            {
+                var json = JsonConvert.SerializeObject(new Message { Role = role, Content = "Hi" });
 
-            Assert.Equal("{\"role\":\"" + text + "\",\"content\":\"Hi\"}", json);
-            Assert.Equal(role, JsonConvert.DeserializeObject<Message>(json).Role);
+                Assert.Equal("{\"role\":\"" + text + "\",\"content\":\"Hi\"}", json);
+                Assert.Equal(role, JsonConvert.DeserializeObject<Message>(json).Role);
+            }
         }
 
         [Fact]
