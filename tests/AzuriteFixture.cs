@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using Azure.Data.Tables;
@@ -26,10 +25,7 @@ namespace Bravatec.Core.Tests
                 dir = dir.Parent;
             if (dir == null)
                 throw new InvalidOperationException("Azurite is not installed: run `npm ci --prefix tests`");
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            var port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            var port = LoopbackServer.FreePort();
             _process = Process.Start(new ProcessStartInfo("node", $"node_modules/azurite/dist/src/table/main.js --tableHost 127.0.0.1 --tablePort {port} --inMemoryPersistence --silent")
             {
                 WorkingDirectory = dir.FullName,

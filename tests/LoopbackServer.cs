@@ -19,14 +19,22 @@ namespace Bravatec.Core.Tests
         public LoopbackServer(Func<HttpListenerRequest, (int Status, string Body)> handler)
         {
             _handler = handler;
+            BaseUrl = $"http://127.0.0.1:{FreePort()}/";
+            _listener.Prefixes.Add(BaseUrl);
+            _listener.Start();
+            Task.Run(Serve);
+        }
+
+        /// <summary>
+        /// A loopback port that nothing listens on now.
+        /// </summary>
+        public static int FreePort()
+        {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             var port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            BaseUrl = $"http://127.0.0.1:{port}/";
-            _listener.Prefixes.Add(BaseUrl);
-            _listener.Start();
-            Task.Run(Serve);
+            return port;
         }
 
         public string BaseUrl { get; }
