@@ -91,7 +91,7 @@ namespace Bravatec.Core.Models.Api.Authorisation
         public bool? Active
         {
             get { return _active; }
-            set { _active = value.Value; OnPropertyChanged(); }
+            set { _active = value; OnPropertyChanged(); }
         }
     }
 }
