@@ -9,7 +9,9 @@ using Bravatec.Core.Models.CosmosDB;
 using Bravatec.Core.Models.Sql;
 using Bravatec.Core.Models.TableStorage;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using Xunit;
+using Survey = Bravatec.Core.Models.Api.Survey;
 using TextAnalytics = Bravatec.Core.Models.Azure.TextAnalytics;
 
 namespace Bravatec.Core.Tests
@@ -33,6 +35,10 @@ namespace Bravatec.Core.Tests
             Assert.Equal("{\"object\":9,\"object_type\":2,\"status\":\"Complete\",\"id\":4}", JsonConvert.SerializeObject(status));
             var queued = JsonConvert.DeserializeObject<StatusObject>(JsonConvert.SerializeObject(status));
             Assert.Equal(((long?)4, (long?)9, (int?)2, "Complete", (DateTime?)null), (queued.Id, queued.Object, queued.Object_Type, queued.Status, queued.Date));
+
+            var survey = JsonConvert.DeserializeObject<Survey.Details>("{\"name\":\"Induction\",\"active\":true}");
+            Assert.True(survey.Active);
+            Assert.True((bool)JObject.Parse(JsonConvert.SerializeObject(survey))["active"]);
 
             var phrases = JsonConvert.DeserializeObject<TextAnalytics.ResponseDocument>("{\"documents\":[{\"id\":\"1\",\"keyPhrases\":[\"fire\",\"safety\"]}]}");
             Assert.Equal(new[] { "fire", "safety" }, Assert.Single(phrases.documents).keyPhrases);

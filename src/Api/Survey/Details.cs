@@ -45,10 +45,10 @@ namespace Bravatec.Core.Models.Api.Survey
 
         private bool _active;
         /// <summary>
-        /// Active is written under the JSON name "title", and a payload's "title" is read into this
-        /// bool. A string there will fail to deserialize.
+        /// Active is written under the JSON name "active", and a payload's "active" is read into this
+        /// bool. A "title" string in the payload is not read into it.
         /// </summary>
-        [JsonProperty("title", NullValueHandling = NullValueHandling.Include)]
+        [JsonProperty("active", NullValueHandling = NullValueHandling.Include)]
         public bool Active
         {
             get { return _active; }
