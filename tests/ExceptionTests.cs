@@ -60,6 +60,7 @@ namespace Bravatec.Core.Tests
 
             Assert.Equal(typeof(Exception), new ExceptionDetails { Type = "No.Such.Exception" }.GenerateException().GetType());
             Assert.Equal(typeof(Exception), new ExceptionDetails().GenerateException().GetType());
+            Assert.Equal(typeof(Exception), new ExceptionDetails { Code = ExceptionCode.Invalid, Type = "Bravatec.Core.Exceptions.InvalidModelFieldException" }.GenerateException().GetType());
         }
     }
 }

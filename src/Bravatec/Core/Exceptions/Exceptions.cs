@@ -93,7 +93,14 @@ namespace Bravatec.Core.Exceptions
                         if (!string.IsNullOrWhiteSpace(Message))
                             args.Add(Message);
                     }
-                    returnValue = (Exception)Activator.CreateInstance(type, args.ToArray());
+                    try
+                    {
+                        returnValue = (Exception)Activator.CreateInstance(type, args.ToArray());
+                    }
+                    catch (MissingMethodException)
+                    {
+                        returnValue = new Exception();
+                    }
                     if (Data != null && returnValue is BaseException)
                         ((BaseException)returnValue).Related = Data;
                 }
