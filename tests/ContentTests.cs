@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Bravatec.Core.Enums.CosmosDB;
 using Bravatec.Core.Exceptions;
+using Bravatec.Core.Extentions;
 using Bravatec.Core.Interfaces.Api.Bravatec;
 using Bravatec.Core.Models.Content;
 using Newtonsoft.Json;
@@ -67,6 +68,9 @@ namespace Bravatec.Core.Tests
             var again = JsonConvert.DeserializeObject<CosmosMessage>(written.ToString());
             Assert.Equal(new[] { typeof(TextContent), typeof(ImageContent) }, new[] { again.Parts[0].GetType(), again.Parts[1].GetType() });
             Assert.Null(JsonConvert.DeserializeObject<CosmosMessage>("{\"parts\":null}").Parts);
+
+            var registered = new JsonSerializerSettings { Converters = { new IContentConverter() } };
+            Assert.Equal("Hello", (string)JObject.Parse(JsonConvert.SerializeObject(text, registered))["value"]);
         }
     }
 }

@@ -21,6 +21,8 @@ namespace Bravatec.Core.Extentions
             return serializer.Deserialize(reader);
         }
 
+        public override bool CanWrite => false;
+
         public override void WriteJson(JsonWriter writer, Object value, JsonSerializer serializer)
         {
             serializer.Serialize(writer, value);

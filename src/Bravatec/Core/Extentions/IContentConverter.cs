@@ -39,6 +39,8 @@ namespace Bravatec.Core.Extentions
             return GetContentType(token as JObject);
         }
 
+        public override bool CanWrite => false;
+
         public override void WriteJson(JsonWriter writer, Object value, JsonSerializer serializer)
         {
             serializer.Serialize(writer, value);
