@@ -61,32 +61,29 @@ namespace Bravatec.Core.Models.Api.Authorisation
         [JsonProperty("allowcomments",DefaultValueHandling = DefaultValueHandling.Ignore)]
         public string? AllowComments { get => _allowComments; set { _allowComments = value;OnPropertyChanged(nameof(AllowComments)); } }
 
-        /// <summary>
-        /// The (bool?) and (int?) casts are identity conversions and change nothing.
-        /// </summary>
         [JsonProperty("shownaoption", DefaultValueHandling = DefaultValueHandling.Ignore)]
-        public bool? ShowNAOption { get => _showNAOption; set { _showNAOption = (bool?)value;OnPropertyChanged(nameof(ShowNAOption)); } }
+        public bool? ShowNAOption { get => _showNAOption; set { _showNAOption = value;OnPropertyChanged(nameof(ShowNAOption)); } }
 
         [JsonProperty("managersignoff", DefaultValueHandling = DefaultValueHandling.Ignore)]
-        public bool? ManagerSignOff { get => _managerSignOff; set { _managerSignOff = (bool?)value;OnPropertyChanged(nameof(ManagerSignOff)); } }
+        public bool? ManagerSignOff { get => _managerSignOff; set { _managerSignOff = value;OnPropertyChanged(nameof(ManagerSignOff)); } }
 
         [JsonProperty("employeesignoff", DefaultValueHandling = DefaultValueHandling.Ignore)]
-        public bool? EmployeeSignOff { get => _employeeSignoff; set { _employeeSignoff = (bool?)value;OnPropertyChanged(nameof(EmployeeSignOff)); } }
+        public bool? EmployeeSignOff { get => _employeeSignoff; set { _employeeSignoff = value;OnPropertyChanged(nameof(EmployeeSignOff)); } }
 
         [JsonProperty("managerevidencerequired", DefaultValueHandling = DefaultValueHandling.Ignore)]
-        public bool? ManagerEvidenceRequired { get => _managerEvidenceRequired; set { _managerEvidenceRequired = (bool?)value;OnPropertyChanged(nameof(ManagerEvidenceRequired)); } }
+        public bool? ManagerEvidenceRequired { get => _managerEvidenceRequired; set { _managerEvidenceRequired = value;OnPropertyChanged(nameof(ManagerEvidenceRequired)); } }
 
         [JsonProperty("employeeevidencerequired", DefaultValueHandling = DefaultValueHandling.Ignore)]
-        public bool? EmployeeEvidenceRequired { get => _employeeevidencerequired; set { _employeeevidencerequired = (bool?)value;OnPropertyChanged(nameof(EmployeeEvidenceRequired)); } }
+        public bool? EmployeeEvidenceRequired { get => _employeeevidencerequired; set { _employeeevidencerequired = value;OnPropertyChanged(nameof(EmployeeEvidenceRequired)); } }
 
         /// <summary>
         /// RenewalFrequencyDays is in days; null is omitted and is distinct from zero.
         /// </summary>
         [JsonProperty("renewalfrequencydays", DefaultValueHandling = DefaultValueHandling.Ignore)]
-        public int? RenewalFrequencyDays { get => _renewalFrequencyDays; set { _renewalFrequencyDays = (int?)value;OnPropertyChanged(nameof(RenewalFrequencyDays)); } }
+        public int? RenewalFrequencyDays { get => _renewalFrequencyDays; set { _renewalFrequencyDays = value;OnPropertyChanged(nameof(RenewalFrequencyDays)); } }
 
         [JsonProperty("active", DefaultValueHandling = DefaultValueHandling.Ignore)]
-        public bool? Active { get => _active; set { _active = (bool?)value;OnPropertyChanged(nameof(Active)); } }
+        public bool? Active { get => _active; set { _active = value;OnPropertyChanged(nameof(Active)); } }
 
         [JsonProperty("resources", DefaultValueHandling = DefaultValueHandling.Ignore)]
         public List<Resource>? Resources { get => _resources; set { _resources = value;OnPropertyChanged(nameof(Resources)); } }
