@@ -75,7 +75,7 @@ namespace Bravatec.Core.Models.Content
                 // None always passes the check, but the base getter still returns it.
                 if (value != ContentType.None)
                 {
-                    if (AllowedContentTypes != null && !(AllowedContentTypes.Contains((ContentType)value)))
+                    if (AllowedContentTypes != null && !(AllowedContentTypes.Contains(value)))
                     {
                         throw new InvalidTypeException(nameof(ContentType), value.ToString(), "Type is not defined in AllowedContentTypes");
                     }

@@ -31,7 +31,7 @@ namespace Bravatec.Core.Models.Content
         /// </summary>
         public override string Normalize()
         {
-            return (string)Value as string;
+            return (string)Value;
         }
     }
 }
