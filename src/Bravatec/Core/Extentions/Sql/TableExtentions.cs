@@ -84,9 +84,8 @@ namespace Bravatec.Core.Extentions.Sql
             };
             foreach (var val in data)
             {
-                var param = (object)val;
                 var row = returnValue.NewRow();
-                row["Id"] = param;
+                row["Id"] = val;
                 returnValue.Rows.Add(row);
             }
             return returnValue;
