@@ -99,7 +99,7 @@ namespace Bravatec.Core.Exceptions
                     }
                     catch (MissingMethodException)
                     {
-                        returnValue = new Exception();
+                        // No matching constructor: the generic exception made above is returned.
                     }
                     if (Data != null && returnValue is BaseException)
                         ((BaseException)returnValue).Related = Data;
