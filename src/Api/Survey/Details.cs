@@ -44,10 +44,6 @@ namespace Bravatec.Core.Models.Api.Survey
         }
 
         private bool _active;
-        /// <summary>
-        /// Active is written under the JSON name "active", and a payload's "active" is read into this
-        /// bool. A "title" string in the payload is not read into it.
-        /// </summary>
         [JsonProperty("active", NullValueHandling = NullValueHandling.Include)]
         public bool Active
         {
