@@ -120,6 +120,11 @@ namespace Bravatec.Core.Tests
             Assert.Contains("file body", server.LastBody);
             Assert.Equal(server.LastRequest.ContentLength64, result.CurrentPage);
             Assert.Equal(new[] { 1, 2 }, (await api.UploadFile<List<PagedResult>>("arr", bytes, "file", "notes.txt")).Select(p => p.CurrentPage));
+
+            await api.UploadFile<PagedResult>("upload", bytes, "file", "notes.txt", CallType.PUT);
+            Assert.Equal("PUT", server.LastRequest.HttpMethod);
+            await api.UploadFile("upload", bytes, "file", "notes.txt", CallType.PATCH);
+            Assert.Equal("PATCH", server.LastRequest.HttpMethod);
         }
     }
 }

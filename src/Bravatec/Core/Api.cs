@@ -239,7 +239,7 @@ namespace Bravatec.Core
         }
 
         /// <summary>
-        /// Call a method of the API with form post file data.
+        /// Call a method of the API with multipart form file data, sent with the given call type.
         /// </summary>
         /// <typeparam name="T">The return type of the web request.</typeparam>
         /// <param name="apiMethod">The method on the API that should be called.</param>
@@ -258,7 +258,7 @@ namespace Bravatec.Core
                 {
                     { new ByteArrayContent(file_bytes, 0, file_bytes.Length), name, filename }
                 };
-            var response = await _client.PostAsync(consumedMethod, multipartFormContent);
+            var response = await _client.SendAsync(new HttpRequestMessage(new HttpMethod(callType.ToString()), consumedMethod) { Content = multipartFormContent });
             response.EnsureSuccessStatusCode();
             var responseContent = await response.Content?.ReadAsStringAsync();
             if (serializerSettings == null)
@@ -298,7 +298,7 @@ namespace Bravatec.Core
         }
 
         /// <summary>
-        /// Call a method of the API with form post file data.
+        /// Call a method of the API with multipart form file data, sent with the given call type.
         /// </summary>
         /// <param name="apiMethod">The method on the API that should be called.</param>
         /// <param name="file_bytes">The file data that should be submitted with the request.</param>
@@ -316,7 +316,7 @@ namespace Bravatec.Core
                 {
                     { new ByteArrayContent(file_bytes, 0, file_bytes.Length), name, filename }
                 };
-            var response = await _client.PostAsync(consumedMethod, multipartFormContent);
+            var response = await _client.SendAsync(new HttpRequestMessage(new HttpMethod(callType.ToString()), consumedMethod) { Content = multipartFormContent });
             response.EnsureSuccessStatusCode();
         }
 
