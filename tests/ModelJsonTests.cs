@@ -40,6 +40,11 @@ namespace Bravatec.Core.Tests
             Assert.True(survey.Active);
             Assert.True((bool)JObject.Parse(JsonConvert.SerializeObject(survey))["active"]);
 
+            var preference = JsonConvert.DeserializeObject<Models.Api.ActivityCentre.Preference>("{\"objectid\":12}");
+            Assert.Equal(12L, (long)JObject.Parse(JsonConvert.SerializeObject(preference))["objectid"]);
+            var publication = JsonConvert.DeserializeObject<Models.Sql.Tables.Journey.Publication>("{\"type_id\":3}");
+            Assert.Equal(3, (int)JObject.Parse(JsonConvert.SerializeObject(publication))["type_id"]);
+
             var phrases = JsonConvert.DeserializeObject<TextAnalytics.ResponseDocument>("{\"documents\":[{\"id\":\"1\",\"keyPhrases\":[\"fire\",\"safety\"]}]}");
             Assert.Equal(new[] { "fire", "safety" }, Assert.Single(phrases.documents).keyPhrases);
         }

@@ -22,7 +22,7 @@ namespace Bravatec.Core.Models.Api.ActivityCentre
         /// The JSON key for ObjectId is bound exactly as written. Renaming the key changes which
         /// incoming field fills this property.
         /// </summary>
-        [JsonProperty("iconid")]
+        [JsonProperty("objectid")]
         public long ObjectId
         {
             get { return _objectid; }

@@ -123,13 +123,11 @@ public class Publication : NotifyChangedProperty
     private DateTime? _create_date;
 
     /// <summary>
-    /// gets or sets the Sql Table 'Order' column value
+    /// gets or sets the Sql Table 'Type_Id' column value
     /// </summary>
-    [JsonProperty("order", NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty("type_id", NullValueHandling = NullValueHandling.Ignore)]
     public int Type_Id
     {
-        // This property carries the JSON name "order", so serialized data shows it under that key
-        // and not under "type_id".
         get => _type_id;
         set
         {
