@@ -11,6 +11,7 @@ using Bravatec.Core.Models.TableStorage;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using Journey = Bravatec.Core.Models.Api.LearningJourney;
 using Survey = Bravatec.Core.Models.Api.Survey;
 using TextAnalytics = Bravatec.Core.Models.Azure.TextAnalytics;
 
@@ -44,6 +45,12 @@ namespace Bravatec.Core.Tests
             Assert.Equal(12L, (long)JObject.Parse(JsonConvert.SerializeObject(preference))["objectid"]);
             var publication = JsonConvert.DeserializeObject<Models.Sql.Tables.Journey.Publication>("{\"type_id\":3}");
             Assert.Equal(3, (int)JObject.Parse(JsonConvert.SerializeObject(publication))["type_id"]);
+
+            var item = new Journey.Item { Dependancies = new List<Journey.Dependancy> { new Journey.DependancyObject { Type_Id = 2, Object_Id = 5 }, new Journey.DependancyValue { Value = "done" } } };
+            var saved = JsonConvert.DeserializeObject<Journey.Item>(JsonConvert.SerializeObject(item));
+            var dependancy = Assert.IsType<Journey.DependancyObject>(saved.Dependancies[0]);
+            Assert.Equal((2, (long?)5), (dependancy.Type_Id, dependancy.Object_Id));
+            Assert.Equal("done", Assert.IsType<Journey.DependancyValue>(saved.Dependancies[1]).Value);
 
             var phrases = JsonConvert.DeserializeObject<TextAnalytics.ResponseDocument>("{\"documents\":[{\"id\":\"1\",\"keyPhrases\":[\"fire\",\"safety\"]}]}");
             Assert.Equal(new[] { "fire", "safety" }, Assert.Single(phrases.documents).keyPhrases);

@@ -24,8 +24,8 @@ namespace Bravatec.Core.Models.Api.LearningJourney
         private string _name;
         private int? _order;
         /// <summary>
-        /// Only the Dependancy base type is declared here, so JSON reads create plain Dependancy
-        /// objects without the subclass fields.
+        /// A DependancyObject or DependancyValue is written with its "$type", so a read creates it
+        /// again with its subclass fields.
         /// </summary>
         private List<Dependancy> _dependancies;
         private List<Action> _action;
@@ -71,7 +71,7 @@ namespace Bravatec.Core.Models.Api.LearningJourney
             get => _order;
             set { _order = value; OnPropertyChanged(nameof(Order)); }
         }
-        [JsonProperty("dependancies", DefaultValueHandling = DefaultValueHandling.IgnoreAndPopulate)]
+        [JsonProperty("dependancies", DefaultValueHandling = DefaultValueHandling.IgnoreAndPopulate, ItemTypeNameHandling = TypeNameHandling.Auto)]
         public List<Dependancy> Dependancies
         {
             get => _dependancies;
