@@ -4,6 +4,8 @@ using Bravatec.Core.Enums.CosmosDB;
 using Bravatec.Core.Exceptions;
 using Bravatec.Core.Extentions;
 using Bravatec.Core.Interfaces.Api.Bravatec;
+using Bravatec.Core.Interfaces.Api.Journey;
+using Bravatec.Core.Models.Api.LearningJourney;
 using Bravatec.Core.Models.Content;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -71,6 +73,15 @@ namespace Bravatec.Core.Tests
 
             var registered = new JsonSerializerSettings { Converters = { new IContentConverter() } };
             Assert.Equal("Hello", (string)JObject.Parse(JsonConvert.SerializeObject(text, registered))["value"]);
+        }
+
+        [Fact]
+        public void AutoTypeConverterCreatesTheNamedLibraryType()
+        {
+            var settings = new JsonSerializerSettings { Converters = { new AutoTypeConverter() } };
+            var read = JsonConvert.DeserializeObject<IDependancyObject>("{\"$type\":\"Bravatec.Core.Models.Api.LearningJourney.DependancyValue, Bravatec.Core\",\"value\":\"done\"}", settings);
+            Assert.Equal("done", Assert.IsType<DependancyValue>(read).Value);
+            Assert.Throws<JsonSerializationException>(() => JsonConvert.DeserializeObject<object>("{\"$type\":\"System.Text.StringBuilder, System.Private.CoreLib\"}", settings));
         }
     }
 }

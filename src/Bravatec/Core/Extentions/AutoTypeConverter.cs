@@ -6,7 +6,8 @@ namespace Bravatec.Core.Extentions
 {
     /// <summary>
     /// Converter to force the serilization to use autotype collecting the type found inside the "type" tag instead
-    /// of trying to create the type specified by the model, every call to deserialize will use this.
+    /// of trying to create the type specified by the model, every call to deserialize will use this. Only this
+    /// library's types are created.
     /// </summary>
     public class AutoTypeConverter : JsonConverter
     {
@@ -18,6 +19,7 @@ namespace Bravatec.Core.Extentions
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
         {
             serializer.TypeNameHandling = TypeNameHandling.Auto;
+            serializer.SerializationBinder = new LibraryTypeBinder();
             return serializer.Deserialize(reader);
         }
 
