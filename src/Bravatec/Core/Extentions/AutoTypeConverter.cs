@@ -11,6 +11,8 @@ namespace Bravatec.Core.Extentions
     /// </summary>
     public class AutoTypeConverter : JsonConverter
     {
+        private static readonly LibraryTypeBinder Binder = new LibraryTypeBinder();
+
         public override bool CanConvert(Type objectType)
         {
             return true;
@@ -19,7 +21,7 @@ namespace Bravatec.Core.Extentions
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
         {
             serializer.TypeNameHandling = TypeNameHandling.Auto;
-            serializer.SerializationBinder = new LibraryTypeBinder();
+            serializer.SerializationBinder = Binder;
             return serializer.Deserialize(reader);
         }
 

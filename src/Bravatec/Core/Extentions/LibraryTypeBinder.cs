@@ -10,9 +10,11 @@ namespace Bravatec.Core.Extentions
     /// </summary>
     public class LibraryTypeBinder : DefaultSerializationBinder
     {
+        private static readonly string LibraryName = typeof(LibraryTypeBinder).Assembly.GetName().Name;
+
         public override Type BindToType(string assemblyName, string typeName)
         {
-            if (assemblyName == null || new AssemblyName(assemblyName).Name != typeof(LibraryTypeBinder).Assembly.GetName().Name)
+            if (assemblyName == null || new AssemblyName(assemblyName).Name != LibraryName)
                 throw new JsonSerializationException($"Type '{typeName}, {assemblyName}' is not a type of this library.");
             return base.BindToType(assemblyName, typeName);
         }
